@@ -288,6 +288,7 @@ namespace dalneDex
 						Platform.App.Run(() => { Platform.Screen.Dim = true; });
 						break;
 					case "closeblack":
+						BlackScreen.Hide();
 						Platform.App.Run(() => { Platform.Screen.Dim = false; });
 						break;
 					case "openurl":

@@ -378,7 +378,7 @@ namespace dalneDex
         }
         private static void OnCommandBlack()
         {
-            JS.Run("os_on_show_black()");
+            BlackScreen.Show();
         }
         /// <summary>
         /// The index is sent to the script first and then stored, so the popup check mark follows
@@ -497,10 +497,10 @@ namespace dalneDex
             public BtnDef(string title, PageTypes pages, SpeechStates speechStates, Action action, bool isHilight = false)
             {
                 _title = title;
-                // Highlight wins; otherwise buttons shown only while playing get the flat look.
+                // Highlight wins; otherwise buttons shown only while playing get the speech look.
                 _theme = isHilight ? ButtonTheme.Hilight
-                             : speechStates == dalneDex.SpeechStates.Play ? ButtonTheme.Flat
-                             : ButtonTheme.Normal;
+                             : speechStates == dalneDex.SpeechStates.Play ? ButtonTheme.Speech
+                             : ButtonTheme.Default;
                 _action = action;
                 Pages = pages;
                 SpeechStates = speechStates;
@@ -513,7 +513,7 @@ namespace dalneDex
             public BtnDef(string title, PageTypes pages, SpeechStates speechStates, List<Tuple<string, Action>> menuItems, Func<int, bool> isChecked = null)
             {
                 _title = title;
-                _theme = speechStates == dalneDex.SpeechStates.Play ? ButtonTheme.Flat : ButtonTheme.Normal;
+                _theme = speechStates == dalneDex.SpeechStates.Play ? ButtonTheme.Speech : ButtonTheme.Default;
                 _action = () =>
                 {
                     Platform.Toolbar.ShowPopup(Button, menuItems.Select((mi, i) => (isChecked?.Invoke(i) == true ? "✅ " : "") + mi.Item1).ToList(), menuItems.Select(mi => mi.Item2).ToList());

@@ -1,0 +1,34 @@
+// The start: does what Android does for the app and no more. It creates MainActivity, runs its
+// lifecycle, then reads one user action a line from standard input:
+//   tap <title>   a toolbar button, popup item or dialog button, clicked
+//   back          the Back key
+//   rotate        the display turns a quarter
+//   pause, resume the app leaves the front, comes back
+//   quit          (or the end of input) the app is closed
+using System;
+using dalneDex.Droid;
+
+var activity = new MainActivity();
+activity.PerformCreate(null);
+activity.PerformCreateOptionsMenu();
+activity.PerformResume();
+var resumed = true;
+
+string line;
+while (!activity.IsFinishing && (line = Console.ReadLine()) != null)
+{
+    line = line.Trim();
+    if (line == "quit") break;
+    if (line.StartsWith("tap "))
+    {
+        if (!activity.Tap(line.Substring(4).Trim())) Console.WriteLine("Nothing to tap: " + line.Substring(4).Trim());
+    }
+    else if (line == "back") activity.PerformBackPressed();
+    else if (line == "rotate") activity.PerformRotate();
+    else if (line == "pause" && resumed) { activity.PerformPause(); resumed = false; }
+    else if (line == "resume" && !resumed) { activity.PerformResume(); resumed = true; }
+    else if (line.Length > 0) Console.WriteLine("Unknown action: " + line);
+}
+
+if (resumed) activity.PerformPause();
+activity.PerformDestroy();
