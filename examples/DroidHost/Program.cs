@@ -8,6 +8,8 @@
 using System;
 using dalneDex.Droid;
 
+// The app's own folder, which Android makes at install: App.ConfigDir.
+Environment.GetFolderPath(Environment.SpecialFolder.Personal, Environment.SpecialFolderOption.Create);
 var activity = new MainActivity();
 activity.PerformCreate(null);
 activity.PerformCreateOptionsMenu();
