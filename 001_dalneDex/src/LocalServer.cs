@@ -406,7 +406,7 @@ namespace dalneDex
 			{
 				Match m = Regex.Match(s, @"[第（]([一二三四五六七八九十〇零]+)|([一二三四五六七八九十〇零]+)、");
 				if (m == null || !m.Success) break;
-				Group g = m.Groups[1];
+				Group g = m.Groups[1].Success ? m.Groups[1] : m.Groups[2];
 				s = s.Substring(0, g.Index) + CN2Int(g.Value).ToString("0000") + s.Substring(g.Index + g.Value.Length);
 			}
 			return s;
@@ -548,8 +548,8 @@ namespace dalneDex
 			switch (cn.Length)
 			{
 				case 1: return (cn == "零" || cn == "〇") ? 0 : ("零一二三四五六七八九十".IndexOf(cn[0]));
-				case 2: return (cn[0] == '十') ? 10 + CN2Int(cn[1] + "") : CN2Int(cn[0] + "") * 10 + CN2Int(cn[1] + "");
-				case 3: return CN2Int(cn[0] + "") * 10 + CN2Int(cn[1] + "");
+				case 2: return (cn[0] == '十') ? 10 + CN2Int(cn[1] + "") : CN2Int(cn[0] + "") * 10 + (cn[1] == '十' ? 0 : CN2Int(cn[1] + ""));
+				case 3: return CN2Int(cn[0] + "") * 10 + CN2Int(cn[2] + "");
 			}
 			return 0;
 		}

@@ -177,7 +177,9 @@ namespace Android.Views
         {
             if (!Changed) return;
             Changed = false;
-            Console.WriteLine("Toolbar: " + string.Join(" | ", Items.Select(Text)));
+            var gravity = (Items.FirstOrDefault()?.ActionView as Android.Widget.TextView)?.Gravity;
+            if (gravity != GravityFlags.Center) gravity &= ~GravityFlags.CenterVertical;
+            Console.WriteLine("Toolbar: " + string.Join(" | ", Items.Select(Text)) + " (" + gravity + ")");
         }
 
         internal Action Find(string title)
