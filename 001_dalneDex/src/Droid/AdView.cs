@@ -38,7 +38,7 @@ namespace dalneDex.Droid
             // https://mssp.baidu.com/wiki/index.php/Android
             AdSettings.SetKey(Ad.Baidu_Keywords);
 
-            _adView = new Com.Baidu.Mobads.AdView(context, "YOUR_BAIDU_AD_PLACE_ID");
+            _adView = new Com.Baidu.Mobads.AdView(context, Ad.Baidu_PlaceID_Droid);
 
             _adView.SetListener(context);
 
