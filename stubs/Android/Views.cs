@@ -338,9 +338,8 @@ namespace Android.Views
 
         class SurfaceHolder : ISurfaceHolder
         {
-            readonly List<ISurfaceHolderCallback> _callbacks = new List<ISurfaceHolderCallback>();
             public Surface Surface { get; } = new Surface();
-            public void AddCallback(ISurfaceHolderCallback callback) { _callbacks.Add(callback); }
+            public void AddCallback(ISurfaceHolderCallback callback) { }
         }
     }
 }
@@ -392,11 +391,9 @@ namespace Android.Widget
         public TextView(Context context) : base(context) { }
         public string Text { get; set; }
         public GravityFlags Gravity { get; set; }
-        public Color TextColor { get; private set; }
-        public TypefaceStyle TypefaceStyle { get; private set; }
-        public void SetTextColor(Color color) { TextColor = color; }
+        public void SetTextColor(Color color) { }
         public void SetTextSize(Android.Util.ComplexUnitType unit, float size) { }
-        public void SetTypeface(Typeface typeface, TypefaceStyle style) { TypefaceStyle = style; }
+        public void SetTypeface(Typeface typeface, TypefaceStyle style) { }
         public void SetWidth(int width) { }
     }
 
