@@ -1,6 +1,7 @@
 // The start: does what Android does for the app and no more. It creates MainActivity, runs its
 // lifecycle, then reads one user action a line from standard input:
 //   tap <title>   a toolbar button, popup item or dialog button, clicked
+//   tap ad        the banner, where one is shown
 //   back          the Back key
 //   rotate        the display turns a quarter
 //   pause, resume the app leaves the front, comes back

@@ -1,8 +1,11 @@
-// Stand-in for the Baidu ad SDK's AdView, AdSettings and IAdViewListener, and Umeng's MobclickAgent:
-// no ad is fetched and nothing is reported. Once attached to the window, the AdView tells its
-// listener OnAdReady, then OnAdShow; a click on it reaches the listener's OnAdClick.
+// Stand-in for the Baidu ad SDK's AdView, AdSettings and IAdViewListener, Umeng's MobclickAgent,
+// Android's RelativeLayout, ModernHttpClient's Resource, Java.IO's File and RandomAccessFile and
+// Java.Net's URI. No ad is fetched, nothing is reported. An attached AdView prints where it stands
+// and tells its listener OnAdReady, then OnAdShow; Tap("ad") clicks it: OnAdClick.
+using System;
 using Android.Content;
 using Android.OS;
+using Android.Views;
 using Android.Widget;
 
 namespace Com.Baidu.Mobads
@@ -25,6 +28,9 @@ namespace Com.Baidu.Mobads
     {
         IAdViewListener _listener;
 
+        /// <summary>The banner attached to the window, if any.</summary>
+        internal static AdView Shown;
+
         public AdView(Context context, string adPlaceId) : base(context) { }
 
         public void SetListener(IAdViewListener listener) { _listener = listener; }
@@ -33,11 +39,22 @@ namespace Com.Baidu.Mobads
 
         protected override void OnAttachedToWindow()
         {
+            Shown = this;
+            View page = this;
+            while (!(page.Parent is LinearLayout)) page = page.Parent;
+            var layout = (LinearLayout)page.Parent;
+            Console.WriteLine("Ad: shown " + (layout.GetChildAt(0) == page ? "before" : "after") + " the page ("
+                              + (layout.Orientation == Orientation.Vertical ? "column" : "row") + ")");
             MainThread.Post(() =>
             {
                 _listener?.OnAdReady(this);
                 _listener?.OnAdShow(new Org.Json.JSONObject());
             });
+        }
+
+        protected override void OnDetachedFromWindow()
+        {
+            if (Shown == this) Shown = null;
         }
 
         public override bool PerformClick()

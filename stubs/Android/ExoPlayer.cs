@@ -172,7 +172,6 @@ namespace Com.Google.Android.Exoplayer
     {
         public const int StateIdle = 1;
         public const int StatePreparing = 2;
-        public const int StateBuffering = 3;
         public const int StateReady = 4;
         public const int StateEnded = 5;
     }

@@ -6,14 +6,13 @@ using System.Collections.Generic;
 
 namespace Android.Runtime
 {
-    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1, TransferGlobalRef = 2 }
+    public enum JniHandleOwnership { DoNotTransfer = 0, TransferLocalRef = 1 }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = false)]
     public sealed class RegisterAttribute : Attribute
     {
-        public RegisterAttribute(string name) { Name = name; }
-        public RegisterAttribute(string name, string signature, string connector) { Name = name; }
-        public string Name { get; }
+        public RegisterAttribute(string name) { }
+        public RegisterAttribute(string name, string signature, string connector) { }
         public bool DoNotGenerateAcw { get; set; }
     }
 
@@ -27,12 +26,8 @@ namespace Android.Runtime
 
     public struct JValue
     {
-        readonly long _value;
-        public JValue(IntPtr value) { _value = (long)value; }
-        public JValue(int value) { _value = value; }
-        public JValue(long value) { _value = value; }
-        public JValue(bool value) { _value = value ? 1 : 0; }
-        public JValue(IJavaObject value) { _value = (long)(value?.Handle ?? IntPtr.Zero); }
+        public JValue(IntPtr value) { }
+        public JValue(IJavaObject value) { }
     }
 
     public static class JNINativeWrapper
@@ -64,15 +59,10 @@ namespace Android.Runtime
         public static void CallVoidMethod(IntPtr handle, IntPtr method) { }
         public static unsafe void CallVoidMethod(IntPtr handle, IntPtr method, JValue* args) { }
         public static bool CallBooleanMethod(IntPtr handle, IntPtr method) { return false; }
-        public static unsafe bool CallBooleanMethod(IntPtr handle, IntPtr method, JValue* args) { return false; }
         public static int CallIntMethod(IntPtr handle, IntPtr method) { return 0; }
-        public static unsafe int CallIntMethod(IntPtr handle, IntPtr method, JValue* args) { return 0; }
         public static long CallLongMethod(IntPtr handle, IntPtr method) { return 0; }
-        public static unsafe long CallLongMethod(IntPtr handle, IntPtr method, JValue* args) { return 0; }
         public static IntPtr CallObjectMethod(IntPtr handle, IntPtr method) { return IntPtr.Zero; }
-        public static unsafe IntPtr CallObjectMethod(IntPtr handle, IntPtr method, JValue* args) { return IntPtr.Zero; }
         public static void CallStaticVoidMethod(IntPtr klass, IntPtr method) { }
-        public static unsafe void CallStaticVoidMethod(IntPtr klass, IntPtr method, JValue* args) { }
         public static IntPtr CallStaticObjectMethod(IntPtr klass, IntPtr method) { return IntPtr.Zero; }
         public static unsafe IntPtr CallStaticObjectMethod(IntPtr klass, IntPtr method, JValue* args) { return IntPtr.Zero; }
         public static IntPtr NewString(string text) { return IntPtr.Zero; }
@@ -82,10 +72,8 @@ namespace Android.Runtime
         public static IntPtr StartCreateInstance(Type type, string signature) { return IntPtr.Zero; }
         public static IntPtr StartCreateInstance(string className, string signature) { return IntPtr.Zero; }
         public static IntPtr StartCreateInstance(IntPtr klass, IntPtr ctor) { return IntPtr.Zero; }
-        public static unsafe IntPtr StartCreateInstance(IntPtr klass, IntPtr ctor, JValue* args) { return IntPtr.Zero; }
         public static void FinishCreateInstance(IntPtr handle, string signature) { }
         public static void FinishCreateInstance(IntPtr handle, IntPtr klass, IntPtr ctor) { }
-        public static unsafe void FinishCreateInstance(IntPtr handle, IntPtr klass, IntPtr ctor, JValue* args) { }
     }
 
     public class JavaList<T> : List<T>
@@ -124,8 +112,5 @@ namespace Java.Lang
         public Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
 
-    public sealed class Boolean : Object
-    {
-        public Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-    }
+    public sealed class Boolean : Object { }
 }

@@ -12,14 +12,11 @@ namespace Android.Graphics
 {
     public struct Color
     {
-        public readonly string Name;
-        Color(string name) { Name = name; }
-        public static Color Black => new Color("Black");
-        public static Color White => new Color("White");
-        public static Color Cyan => new Color("Cyan");
-        public static Color Yellow => new Color("Yellow");
-        public static Color DarkSlateGray => new Color("DarkSlateGray");
-        public override string ToString() { return Name; }
+        public static Color Black => new Color();
+        public static Color White => new Color();
+        public static Color Cyan => new Color();
+        public static Color Yellow => new Color();
+        public static Color DarkSlateGray => new Color();
     }
 
     public class Point { public int X; public int Y; }
@@ -28,7 +25,7 @@ namespace Android.Graphics
 
     public enum TypefaceStyle { Normal = 0, Bold = 1 }
 
-    public enum Format { Unknown = 0 }
+    public enum Format { }
 }
 
 namespace Android.Graphics.Drawables
@@ -43,7 +40,7 @@ namespace Android.Graphics.Drawables
 
 namespace Android.Util
 {
-    public enum ComplexUnitType { Px = 0, Dip = 1 }
+    public enum ComplexUnitType { Dip = 1 }
 }
 
 namespace Android.Views
@@ -59,18 +56,16 @@ namespace Android.Views
     [Flags]
     public enum ShowAsAction { Always = 2, WithText = 4 }
 
-    public enum ViewStates { Visible = 0, Invisible = 4, Gone = 8 }
+    public enum ViewStates { Visible = 0, Gone = 8 }
 
     public enum MotionEventActions { Down = 0, Up = 1 }
 
-    public enum MeasureSpecMode { Unspecified = 0, Exactly = 1073741824 }
+    public enum MeasureSpecMode { Exactly = 1073741824 }
 
     public class MotionEvent
     {
-        readonly float _y;
-        public MotionEvent(MotionEventActions action, float y) { Action = action; _y = y; }
         public MotionEventActions Action { get; }
-        public float GetY() { return _y; }
+        public float GetY() { return 0; }
     }
 
     public class Surface : Java.Lang.Object { }
@@ -194,9 +189,8 @@ namespace Android.Views
         readonly List<IOnAttachStateChangeListener> _attachListeners = new List<IOnAttachStateChangeListener>();
         bool _attached;
 
-        public View(Context context) { Context = context; }
+        public View(Context context) { }
 
-        public Context Context { get; }
         public ViewGroup Parent { get; internal set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
         public ViewStates Visibility { get; set; }
@@ -239,12 +233,14 @@ namespace Android.Views
         protected void SetMeasuredDimension(int width, int height) { MeasuredWidth = width; MeasuredHeight = height; }
 
         protected virtual void OnAttachedToWindow() { }
+        protected virtual void OnDetachedFromWindow() { }
 
         internal virtual void DispatchAttached(bool attached)
         {
             if (_attached == attached) return;
             _attached = attached;
             if (attached) OnAttachedToWindow();
+            else OnDetachedFromWindow();
             foreach (var listener in _attachListeners.ToList())
             {
                 if (attached) listener.OnViewAttachedToWindow(this);

@@ -24,9 +24,13 @@ namespace dalneDex.Tests
         public void EachStart_ReadsInReview_AndShowsUpgradeThenNewAppMessageOnce()
         {
             Assert.Equal("WebView: " + AppFixture.Host, F.Out.Since(0).First());
-            AppFixture.Until(() => F.GetText("command/inreview") == "true");
-            F.Out.WaitFor("Dialog: 发现新版本 [确定] [取消]");
+            // Another test may have started the app again: the messages count as not shown yet.
+            foreach (var shown in new[] { "upgrade", "newapp" }) File.Delete(Path.Combine(F.Home, "Documents", "settings\\" + shown + ".txt"));
             var mark = F.Out.Mark;
+            Restart();
+            AppFixture.Until(() => F.GetText("command/inreview") == "true");
+            F.Out.WaitFor("Dialog: 发现新版本 [确定] [取消]", mark);
+            mark = F.Out.Mark;
             Assert.True(F.Activity.Tap("确定"));
             Assert.Equal("Intent: android.intent.action.VIEW http://example.com/new", F.Out.WaitFor("Intent: ", mark));
 

@@ -14,8 +14,6 @@ namespace dalneDex.Tests
 
         static readonly string Text = string.Concat("一二三四五六七八九十甲乙丙丁".Select(n => "这是第" + n + "句话，我们要测试朗读功能是否正常。"));
 
-        ViewGroup Layout => (ViewGroup)F.Activity.ContentView;
-
         void StopSpeech()
         {
             F.Post("command/speechstop");
@@ -89,10 +87,10 @@ namespace dalneDex.Tests
         }
 
         [Fact]
-        public void BlackScreen_ShowsDimsAfter6sAndCloses_ThenStartsAgain()
+        public void BlackScreen_ShowsDimsAfter6s_EndsByLeavingAdClickAndClose_ThenStartsAgain()
         {
             F.Page("doc");
-            F.Post("command/speechplay/cn/0", Text);
+            F.Post("command/speechplay/cn/0", Text + Text + Text);
             AppFixture.Until(() => Platform.TTS.State == SpeechStates.Play);
             F.Page("doc");
             var mark = F.Out.Mark;
@@ -102,15 +100,22 @@ namespace dalneDex.Tests
             F.Out.WaitFor("Brightness: 0", mark, 8000);
 
             mark = F.Out.Mark;
-            F.Post("command/closeblack");
+            F.Activity.PerformPause();
             F.Out.WaitFor("Brightness: -1", mark);
             F.Out.WaitFor("WebView: javascript:os_on_close_black()", mark);
+            F.Activity.PerformResume();
+            F.Post("command/speechcontinue/3");
+            AppFixture.Until(() => Platform.TTS.State == SpeechStates.Play);
+            F.Page("doc");
 
-            mark = F.Out.Mark;
-            Assert.True(F.Activity.Tap("黑屏"));
-            F.Out.WaitFor("WebView: javascript:os_on_show_black()", mark);
-            F.Post("command/closeblack");
-            F.Out.WaitFor("WebView: javascript:os_on_close_black()", mark);
+            foreach (var close in new System.Action[] { () => F.Activity.Tap("ad"), () => F.Post("command/closeblack") })
+            {
+                mark = F.Out.Mark;
+                Assert.True(F.Activity.Tap("黑屏"));
+                F.Out.WaitFor("WebView: javascript:os_on_show_black()", mark);
+                close();
+                F.Out.WaitFor("WebView: javascript:os_on_close_black()", mark);
+            }
             StopSpeech();
         }
 
@@ -143,21 +148,20 @@ namespace dalneDex.Tests
         public void Ad_ShownButOnHome_BelowUprightBesideTurned_ShownAndClickReachThePage()
         {
             F.Post("command/updatetoolbar/hom");
-            AppFixture.Until(() => F.Activity.GetView<AdView>() == null, what: "no ad on home");
+            AppFixture.Until(() => !F.Activity.Tap("ad"), what: "no ad on home");
             var mark = F.Out.Mark;
             F.Page("doc");
-            AppFixture.Until(() => F.Activity.GetView<AdView>() != null, what: "the ad");
+            F.Out.WaitFor("Ad: shown after the page (column)", mark);
             F.Out.WaitFor("WebView: javascript:os_on_ad_state_changed(true)", mark);
-            Assert.Same(F.Activity.GetView<AdView>(), Layout.GetChildAt(1));
-
-            F.Activity.PerformRotate();
-            Assert.Same(F.Activity.GetView<AdView>(), Layout.GetChildAt(0));
-            Assert.Equal(Android.Widget.Orientation.Horizontal, ((Android.Widget.LinearLayout)Layout).Orientation);
-            for (int i = 0; i < 3; i++) F.Activity.PerformRotate();
-            Assert.Same(F.Activity.GetView<AdView>(), Layout.GetChildAt(1));
 
             mark = F.Out.Mark;
-            F.Activity.GetView<AdView>().GetChildAt(0).PerformClick();
+            F.Activity.PerformRotate();
+            F.Out.WaitFor("Ad: shown before the page (row)", mark);
+            for (int i = 0; i < 3; i++) F.Activity.PerformRotate();
+            Assert.Equal("Ad: shown after the page (column)", F.Out.Since(mark).Last(l => l.StartsWith("Ad: ")));
+
+            mark = F.Out.Mark;
+            Assert.True(F.Activity.Tap("ad"));
             F.Out.WaitFor("WebView: javascript:os_on_ac()", mark);
         }
 
