@@ -24,7 +24,8 @@ while (!activity.IsFinishing && (line = Console.ReadLine()) != null)
     if (line == "quit") break;
     if (line.StartsWith("tap "))
     {
-        if (!activity.Tap(line.Substring(4).Trim())) Console.WriteLine("Nothing to tap: " + line.Substring(4).Trim());
+        var title = line.Substring(4).Trim();
+        if (!activity.Tap(title)) Console.WriteLine("Nothing to tap: " + title);
     }
     else if (line == "back") activity.PerformBackPressed();
     else if (line == "rotate") activity.PerformRotate();
