@@ -54,10 +54,17 @@ namespace dalneDex
 		{
 			if (_listener == null) return;
 
+			HttpListenerContext context = null;
 			try
 			{
-				HttpListenerContext context = _listener.EndGetContext(result);
-				_listener.BeginGetContext(OnRequest, _listener);
+				try
+				{
+					context = _listener.EndGetContext(result);
+				}
+				finally
+				{
+					_listener.BeginGetContext(OnRequest, _listener);
+				}
 				BaiduUrl burl = new BaiduUrl(context.Request.Url.ToString());
 				switch (context.Request.HttpMethod.ToUpper())
 				{
@@ -71,6 +78,11 @@ namespace dalneDex
 			}
 			catch (Exception)
 			{
+				if (context != null)
+				{
+					try { context.Response.StatusCode = (int)HttpStatusCode.InternalServerError; } catch (Exception) { }
+					context.Response.Close();
+				}
 			}
 		}
 
@@ -192,6 +204,10 @@ namespace dalneDex
 				}
 			}
 
+			// fix android MediaPlayer bug
+			if (context.Request.Headers["X-Playback-Session-Id"] != null)
+				context.Response.Headers["X-Playback-Session-Id"] = context.Request.Headers["X-Playback-Session-Id"];
+
 			byte[] buf = null;
 			if (context.Response.StatusCode == (int)HttpStatusCode.OK)
 			{
@@ -238,10 +254,6 @@ namespace dalneDex
 				context.Response.OutputStream.Flush();
 				context.Response.OutputStream.Close();
 			}
-
-			// fix android MediaPlayer bug
-			if (context.Request.Headers["X-Playback-Session-Id"] != null)
-				context.Response.Headers["X-Playback-Session-Id"] = context.Request.Headers["X-Playback-Session-Id"];
 
 			if (burl.RequestType == BaiduUrl.RequestTypes.GetCloudFile)
 			{
@@ -470,7 +482,7 @@ namespace dalneDex
 				if (start + buf.Length >= burl.FileSize)
 				{
 					context.Response.Headers.Add("Connection", "close");
-					context.Response.StatusCode = (int)HttpStatusCode.OK;
+					context.Response.StatusCode = start == 0 ? (int)HttpStatusCode.OK : (int)HttpStatusCode.PartialContent;
 				}
 				else
 				{

@@ -69,7 +69,7 @@ namespace dalneDex
 
         public static bool Set<T>(string key, T val)
         {
-            var text = val.ToString();
+            var text = val is DateTime ? ((DateTime)(object)val).Ticks.ToString() : val.ToString();
 
             var path = App.ConfigDir + PREFIX + key;
 

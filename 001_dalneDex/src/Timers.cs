@@ -11,7 +11,7 @@ namespace dalneDex
 
 		public static long setInterval(Action action, int duration)
 		{
-			long key = _lastTimerKey++;
+			long key = Interlocked.Increment(ref _lastTimerKey) - 1;
 			Timer timer = new Timer(o => { action(); }, null, duration, duration);
 			lock (_timers) { _timers[key] = timer; }
 			return key;
@@ -36,9 +36,8 @@ namespace dalneDex
 
 		public static long setTimeout(Action action, int duration)
 		{
-			long key = _lastTimerKey++;
-			Timer timer = new Timer(o => { Platform.App.Run(action); clearInterval(key); }, null, duration, -1);
-			lock (_timers) { _timers[key] = timer; }
+			long key = Interlocked.Increment(ref _lastTimerKey) - 1;
+			lock (_timers) { _timers[key] = new Timer(o => { Platform.App.Run(action); clearInterval(key); }, null, duration, -1); }
 			return key;
 		}
 

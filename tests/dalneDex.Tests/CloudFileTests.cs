@@ -2,6 +2,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace dalneDex.Tests
@@ -36,10 +37,14 @@ namespace dalneDex.Tests
         }
 
         [Fact]
-        public void BadRanges_Are416()
+        public void BadRanges_Are416_AndAnUnreadableOneIs500()
         {
             Assert.Equal(HttpStatusCode.RequestedRangeNotSatisfiable, F.Get(DocUrl, "bytes=10-5").StatusCode);
             Assert.Equal(HttpStatusCode.RequestedRangeNotSatisfiable, F.Get(DocUrl, "bytes=0-1,3-4").StatusCode);
+            // One that can't be read is answered at once.
+            var unreadable = Task.Run(() => F.Get(DocUrl, "bytes=x-"));
+            Assert.True(unreadable.Wait(5000));
+            Assert.Equal(HttpStatusCode.InternalServerError, unreadable.Result.StatusCode);
         }
 
         [Fact]
@@ -56,7 +61,7 @@ namespace dalneDex.Tests
 
             HttpStatusCode status = 0;
             AppFixture.Until(() => (status = F.Get(VideoUrl, "bytes=-500").StatusCode) != HttpStatusCode.TemporaryRedirect);
-            Assert.Equal(HttpStatusCode.OK, status);
+            Assert.Equal(HttpStatusCode.PartialContent, status);
             Assert.Equal(F.Video.Skip(AppFixture.VideoSize - 500).ToArray(), F.Get(VideoUrl, "bytes=-500").Content.ReadAsByteArrayAsync().Result);
         }
     }

@@ -137,11 +137,17 @@ namespace dalneDex.Tests
             Assert.Equal("Video: played " + AppFixture.VideoSize + " bytes", F.Out.WaitFor("Video: ", mark, 30000));
 
             mark = F.Out.Mark;
+            var player = F.Activity.GetView<MediaView_Droid>();
+            var layout = player.Parent;
             F.Activity.PerformBackPressed();
             F.Out.WaitFor("WebView: javascript:os_on_media_player_close()", mark);
             Assert.Null(F.Activity.GetView<MediaView_Droid>());
             Assert.NotNull(F.Activity.GetView<Android.Webkit.WebView>());
             Assert.False(F.Activity.IsFinishing);
+
+            // A closed player may be attached and detached again.
+            layout.AddView(player);
+            layout.RemoveView(player);
         }
 
         [Fact]

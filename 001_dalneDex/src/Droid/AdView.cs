@@ -66,7 +66,7 @@ namespace dalneDex.Droid
             if (Orientation == SurfaceOrientation.Rotation90 || Orientation == SurfaceOrientation.Rotation270)
             {
                 // 此时 x, y 对调，width, height 对调
-                base.OnMeasure(MeasureSpec.MakeMeasureSpec(_adView.Height, MeasureSpecMode.Exactly),
+                base.OnMeasure(MeasureSpec.MakeMeasureSpec(_adView.MeasuredHeight, MeasureSpecMode.Exactly),
                                MeasureSpec.MakeMeasureSpec(_screenHeight, MeasureSpecMode.Exactly));
 
                 // 不管屏幕横竖，广告内容总是在左侧，因此要移动

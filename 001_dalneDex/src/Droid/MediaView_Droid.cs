@@ -114,8 +114,8 @@ namespace dalneDex.Droid
         {
             Timers.clearInterval(_timer);
             Pause();
-            _mediaController.Hide();
-            _mediaController.SetAnchorView(null);
+            _mediaController?.Hide();
+            _mediaController?.SetAnchorView(null);
             _mediaController = null;
             (GetChildAt(0) as AspectRatioSurfaceView).ExoPlayer.Release();
             Touch -= OnTouch;

@@ -65,13 +65,13 @@ namespace dalneDex.Droid {
 		public partial class String {
 			
 			// aapt resource value: 0x7f050001
-			public const int ApplicationName = 2130968578;
+			public const int ApplicationName = 2130968577;
 			
 			// aapt resource value: 0x7f050000
-			public const int Hello = 2130968577;
+			public const int Hello = 2130968576;
 			
 			// aapt resource value: 0x7f050002
-			public const int library_name = 2130968576;
+			public const int library_name = 2130968578;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();

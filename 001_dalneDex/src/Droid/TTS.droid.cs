@@ -211,6 +211,7 @@ namespace dalneDex.Droid
 
 		protected override void Dispose(bool disposing)
 		{
+			_tts.Shutdown();
 			_tts.Dispose();
 			base.Dispose(disposing);
 		}
