@@ -19,7 +19,7 @@ namespace dalneDex
     /// </summary>
     static class Downloader
     {
-        const long SEG_SIZE = 3145728L;
+        internal const long SEG_SIZE = 3145728L;
 
         static readonly HttpClient _client = new HttpClient(new NativeMessageHandler());
         static readonly Dictionary<string, CancellationTokenSource> _tasks = new Dictionary<string, CancellationTokenSource>();

@@ -13,7 +13,6 @@ namespace dalneDex
 	class LocalServer
 	{
 		const int MAX_RESPONSE_CHUNK = 512*1024;
-		const int MIN_VIDEO_START = 3*1024*1024;
 
 		static bool _inReview;
 		static HttpListener _listener;
@@ -234,7 +233,7 @@ namespace dalneDex
 				case BaiduUrl.RequestTypes.Command:
 					switch (burl.CommandName)
 					{
-						case "languageavailable": buf = Encoding.UTF8.GetBytes(Platform.TTS.IsLanguageAailable(burl.CommandParameters[0]) ? "true" : "false"); break;
+						case "languageavailable": buf = Encoding.UTF8.GetBytes(Platform.TTS.IsLanguageAvailable(burl.CommandParameters[0]) ? "true" : "false"); break;
 						case "appver": buf = Encoding.UTF8.GetBytes(Platform.App.Version); break;
 						case "inreview": buf = Encoding.UTF8.GetBytes(_inReview ? "true" : "false"); break;
 					}
@@ -366,7 +365,7 @@ namespace dalneDex
 				{
 					if ((int)(float.Parse(parts[1]) * 100f) <= appVer) break;
 					string lastupgradefile = App.ConfigDir + @"settings\upgrade.txt";
-					if (File.Exists(lastupgradefile) && !(File.ReadAllText(lastupgradefile) != s)) break;
+					if (File.Exists(lastupgradefile) && File.ReadAllText(lastupgradefile) == s) break;
 					File.WriteAllText(lastupgradefile, s);
 					ShowMessage(parts[2], parts[3]);
 					return;
@@ -382,7 +381,7 @@ namespace dalneDex
 				if (parts.Length > 1 && parts[0] == packageName)
 				{
 					string newappfile = App.ConfigDir + @"settings\newapp.txt";
-					if (File.Exists(newappfile) && !(File.ReadAllText(newappfile) != s)) break;
+					if (File.Exists(newappfile) && File.ReadAllText(newappfile) == s) break;
 					File.WriteAllText(newappfile, s);
 					ShowMessage(parts[1], parts.Length > 2 ? parts[2] : null);
 					return;
@@ -477,7 +476,7 @@ namespace dalneDex
 			byte[] buf = Downloader.GetSeg(burl, start);
 			if (buf != null)
 			{
-				buf = buf.Skip((int)(start % MIN_VIDEO_START)).Take((int)Math.Min(end - start + 1, MAX_RESPONSE_CHUNK)).ToArray();
+				buf = buf.Skip((int)(start % Downloader.SEG_SIZE)).Take((int)Math.Min(end - start + 1, MAX_RESPONSE_CHUNK)).ToArray();
 				context.Response.Headers[HttpResponseHeader.ContentRange] = string.Format("bytes {0}-{1}/{2}", start, start + buf.Length - 1, burl.FileSize);
 				if (start + buf.Length >= burl.FileSize)
 				{
@@ -495,7 +494,7 @@ namespace dalneDex
 			{
 				context.Response.Headers[HttpResponseHeader.ContentRange] = string.Format("bytes */{0}", burl.FileSize);
 				context.Response.StatusCode = (int)HttpStatusCode.TemporaryRedirect;
-				context.Response.RedirectLocation = WebUtility.UrlEncode(Regex.Replace(BaiduUrl.GetRecirectUrl(context.Request.Url.ToString()), @"Retry\d+$", "") + "Retry" + (burl.PlayerRetry + 1));
+				context.Response.RedirectLocation = WebUtility.UrlEncode(Regex.Replace(BaiduUrl.GetRedirectUrl(context.Request.Url.ToString()), @"Retry\d+$", "") + "Retry" + (burl.PlayerRetry + 1));
 				Thread.Sleep(3000);
 				return null;
 			}

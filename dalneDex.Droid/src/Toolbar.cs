@@ -335,7 +335,7 @@ namespace dalneDex
         /// The refresh is delayed 500 ms and run on a pool thread; the UI work is still marshalled
         /// through Platform.App.Run inside Update.
         /// </summary>
-        public static void OnOrentationChanged()
+        public static void OnOrientationChanged()
         {
             if (Platform.Toolbar == null) return;
 
@@ -344,9 +344,8 @@ namespace dalneDex
             {
                 // 反正要隐藏，此时强制刷新
                 _curButtons = null;
-                // The cast picks the string overload, where null means refresh the current page
-                // type.
-                Update((string)null);
+                // A null page name refreshes the current page type.
+                Update(null);
             });
         }
 

@@ -85,7 +85,7 @@ namespace dalneDex
 
 	public interface ITTS
 	{
-		bool IsLanguageAailable(string language);
+		bool IsLanguageAvailable(string language);
 
 		float[] Speeds { get; }
 

@@ -109,7 +109,7 @@ namespace dalneDex.Droid
             base.OnConfigurationChanged(newConfig);
             // The toolbar is told about the new orientation before the content and ad are
             // rearranged for it.
-            Toolbar.OnOrentationChanged();
+            Toolbar.OnOrientationChanged();
             ResetLayout();
             #endregion
         }
@@ -136,7 +136,7 @@ namespace dalneDex.Droid
         {
             #region(main)
             base.OnResume();
-            App.OnAppForeground();;
+            App.OnAppForeground();
             // Analytics errors are swallowed so they cannot break resuming.
             try
             {
@@ -461,7 +461,7 @@ namespace dalneDex.Droid
             // -1 tells the player the end of input is reached.
             if (_startByte >= _burl.FileSize) return -1;
             // Byte 7,000,000 is in segment 2 (7,000,000 / 3,145,728) at offset 708,544.
-            if (_buffer == null || _bufferSeg != _startByte / 3145728L)
+            if (_buffer == null || _bufferSeg != _startByte / Downloader.SEG_SIZE)
             {
                 _buffer = Downloader.GetSeg(_burl, _startByte);
                 if (_buffer == null)
@@ -471,11 +471,11 @@ namespace dalneDex.Droid
                     Thread.Sleep(1000);
                     return 0;
                 }
-                _bufferSeg = (int)(_startByte / 3145728L);
+                _bufferSeg = (int)(_startByte / Downloader.SEG_SIZE);
             }
             int ret = 0;
             int readlen = 0;
-            int b = (int)(_startByte % 3145728L);
+            int b = (int)(_startByte % Downloader.SEG_SIZE);
             // A read stops at the requested length, the end of the caller's buffer, or the end of
             // the cached segment. It never crosses a segment boundary, and the next call fetches
             // the following segment.

@@ -163,7 +163,7 @@ namespace dalneDex.Droid
                 renderers[TypeVideo] = new MediaCodecVideoTrackRenderer(context, sampleSource, MediaCodecSelector.Default, 1, 5000, new Handler(), this, 50);
                 renderers[TypeAudio] = new MediaCodecAudioTrackRenderer(sampleSource, MediaCodecSelector.Default, null, true, new Handler(), this, AudioCapabilities.GetCapabilities(context), (int)Android.Media.Stream.Music);
                 // This is kept so surface messages can be addressed to the video renderer.
-                _videoRenderer = renderers[MediaView_Droid.AspectRatioSurfaceView.TypeVideo];
+                _videoRenderer = renderers[TypeVideo];
                 ExoPlayer.Prepare(renderers); 
             }
 

@@ -21,7 +21,7 @@ namespace dalneDex.Droid
 
 		bool _isPaused;
 		int _curSentence;
-		List<string> _sentenses;
+		List<string> _sentences;
 
 		class SpeechProgressListener : UtteranceProgressListener
 		{
@@ -65,7 +65,7 @@ namespace dalneDex.Droid
 			_tts = new TextToSpeech(context, this);
 		}
 
-		public bool IsLanguageAailable(string language)
+		public bool IsLanguageAvailable(string language)
 		{
 			// Any code other than "cn" is checked as English.
 			var status = _tts.IsLanguageAvailable(language == "cn" ? LANG_CHINA : LANG_ENGLISH);
@@ -80,7 +80,7 @@ namespace dalneDex.Droid
 					return SpeechStates.Play;
 
 				// Pause is reported only while a valid current chunk remains to be resumed.
-				if (_isPaused && _sentenses != null && _sentenses.Count > 0 && _curSentence > -1 && _curSentence < _sentenses.Count)
+				if (_isPaused && _sentences != null && _sentences.Count > 0 && _curSentence > -1 && _curSentence < _sentences.Count)
 					return SpeechStates.Pause;
 
 				return SpeechStates.Stop;
@@ -113,26 +113,26 @@ namespace dalneDex.Droid
             if (isParagraph)
             {
                 var minChars = 100;
-                _sentenses = new List<string>() { text };
+                _sentences = new List<string>() { text };
 
                 // Patterns are tried from the strongest break to the weakest; a later pattern only
                 // splits pieces still longer than minChars.
-                var pattens = new string[] { @"[。？！…]+", @"[，；：]+", @"[\s、]+", @"[）】\}\]｝］]+", @"[（【\{\[｛［]+", @"[“]" };
-                foreach (var patten in pattens)
+                var patterns = new string[] { @"[。？！…]+", @"[，；：]+", @"[\s、]+", @"[）】\}\]｝］]+", @"[（【\{\[｛［]+", @"[“]" };
+                foreach (var pattern in patterns)
                 {
-                    for (int i = 0; i < _sentenses.Count; i++)
+                    for (int i = 0; i < _sentences.Count; i++)
                     {
-                        var sentence = _sentenses[i];
+                        var sentence = _sentences[i];
 
                         if (sentence.Length > minChars)
                         {
                             var index = 0;
-                            var sentens = new List<string>();
+                            var pieces = new List<string>();
 
-                            var match = Regex.Matches(sentence, patten);
-                            for (int j = 0; j < match.Count; j++)
+                            var matches = Regex.Matches(sentence, pattern);
+                            for (int j = 0; j < matches.Count; j++)
                             {
-                                var m = match[j];
+                                var m = matches[j];
                                 // Each piece runs from the end of the previous match through the
                                 // end of this match, so the delimiter stays with the text before
                                 // it and no characters are lost.
@@ -142,9 +142,9 @@ namespace dalneDex.Droid
                                 // A piece is merged into the previous one while their combined
                                 // length stays under minChars; with 100, pieces of 60 and 30
                                 // merge, while 60 and 50 stay separate.
-                                if (sentens.Count > 0 && (sentens.Last().Length + s.Length) < minChars)
-                                    sentens[sentens.Count - 1] += s;
-                                else sentens.Add(s);
+                                if (pieces.Count > 0 && (pieces.Last().Length + s.Length) < minChars)
+                                    pieces[pieces.Count - 1] += s;
+                                else pieces.Add(s);
                             }
 
                             // Text after the last delimiter is kept as a final piece under the
@@ -152,19 +152,19 @@ namespace dalneDex.Droid
                             if (index < sentence.Length)
                             {
                                 var s = sentence.Substring(index);
-                                if (sentens.Count > 0 && (sentens.Last().Length + s.Length) < minChars)
-                                    sentens[sentens.Count - 1] += s;
-                                else sentens.Add(s);
+                                if (pieces.Count > 0 && (pieces.Last().Length + s.Length) < minChars)
+                                    pieces[pieces.Count - 1] += s;
+                                else pieces.Add(s);
                             }
 
                             // Only a split that yields more than one piece replaces the original;
                             // the index then skips past the inserted pieces so they are not
                             // rescanned by this pattern.
-                            if (sentens.Count > 1)
+                            if (pieces.Count > 1)
                             {
-                                _sentenses.RemoveAt(i);
-                                _sentenses.InsertRange(i, sentens);
-                                i += sentens.Count - 1;
+                                _sentences.RemoveAt(i);
+                                _sentences.InsertRange(i, pieces);
+                                i += pieces.Count - 1;
                             }
                         }
                     }
@@ -173,7 +173,7 @@ namespace dalneDex.Droid
                 _curSentence = 0;
                 // The paragraph always yields at least one entry, because the list starts with the
                 // whole text and a split never leaves it empty.
-                text = _sentenses[_curSentence];
+                text = _sentences[_curSentence];
             }
 
 			// Every utterance uses the same id, so the progress listener follows position through
@@ -193,14 +193,14 @@ namespace dalneDex.Droid
 		{
 			// Continue restarts the current chunk from its beginning, not from the exact point
 			// where speech was cut off.
-			if (_sentenses != null && _curSentence > -1 && _curSentence < _sentenses.Count)
-				Play(_sentenses[_curSentence], false);
+			if (_sentences != null && _curSentence > -1 && _curSentence < _sentences.Count)
+				Play(_sentences[_curSentence], false);
 		}
 
 		public void Stop()
 		{
 			_isPaused = false;
-			_sentenses = null;
+			_sentences = null;
 			// -1 marks that there is no current chunk; State, Continue and progress reporting all
 			// test for it.
 			_curSentence = -1;
@@ -232,20 +232,20 @@ namespace dalneDex.Droid
 
                     if (interrupt)
                     {
-                        _sentenses = null;
+                        _sentences = null;
                         _curSentence = -1;
 
                         Speech.OnStateChanged(SpeechStates.Stop, true);
                         return;
                     }
 
-                    if (_sentenses != null && _sentenses.Count > 0)
+                    if (_sentences != null && _sentences.Count > 0)
                     {
                         // After the last chunk the list is cleared and a normal, uninterrupted
                         // Stop is reported.
-                        if (_curSentence == _sentenses.Count - 1)
+                        if (_curSentence == _sentences.Count - 1)
                         {
-                            _sentenses = null;
+                            _sentences = null;
                             _curSentence = -1;
 
                             Speech.OnStateChanged(SpeechStates.Stop);
@@ -255,7 +255,7 @@ namespace dalneDex.Droid
                         // A finished chunk that is not the last one starts the next, so chunks are
                         // read in sequence.
                         _curSentence++;
-                        Play(_sentenses[_curSentence], false);
+                        Play(_sentences[_curSentence], false);
 
                         return;
                     }
@@ -271,11 +271,11 @@ namespace dalneDex.Droid
                     _isPaused = false;
                     Speech.OnStateChanged(SpeechStates.Play);
 
-                    if (_sentenses != null && _curSentence > -1 && _curSentence < _sentenses.Count)
+                    if (_sentences != null && _curSentence > -1 && _curSentence < _sentences.Count)
                     {
                         // The offset is the total length of the chunks already read; with chunks
                         // of 40 and 55 characters before the current one, it is 95.
-                        Speech.OnProgress(_sentenses.Take(_curSentence).Sum(s => s.Length), _sentenses[_curSentence]);
+                        Speech.OnProgress(_sentences.Take(_curSentence).Sum(s => s.Length), _sentences[_curSentence]);
                         return;
                     }
 

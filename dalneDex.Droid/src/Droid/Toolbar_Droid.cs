@@ -93,11 +93,7 @@ namespace dalneDex.Droid
                 // While a video is playing the toolbar is kept hidden, whatever value is set.
                 var visible = value;
                 var media = _context.GetView<MediaView_Droid>();
-                if (media != null)
-                {
-                    var playing = media.IsPlaying;
-                    if (playing) visible = false;
-                }
+                if (media != null && media.IsPlaying) visible = false;
                 if (visible) _context.ActionBar.Show();
                 else _context.ActionBar.Hide();
             }

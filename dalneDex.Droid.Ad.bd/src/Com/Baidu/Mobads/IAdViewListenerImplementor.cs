@@ -16,7 +16,7 @@ namespace Com.Baidu.Mobads {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/baidu/mobads/AdViewListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			// sender is stored only once the Java instance is complete, so a callback raised
 			// during Java construction would see a null sender.
 			this.sender = sender;

@@ -17,7 +17,7 @@ namespace Com.Baidu.Mobads {
 				global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/baidu/mobads/VideoAdViewListenerImplementor", "()V"),
 				JniHandleOwnership.TransferLocalRef)
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -58,7 +58,7 @@ namespace Com.Baidu.Mobads {
 		{
 			// GetObjectClass returns a local ref that dies with the current JNI frame, so it is
 			// promoted to a global ref and the local one is dropped at once.
-			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
 			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
 			JNIEnv.DeleteLocalRef (local_ref);
 		}
@@ -85,7 +85,7 @@ namespace Com.Baidu.Mobads {
 		{
 			if (id_onVideoClickAd == IntPtr.Zero)
 				id_onVideoClickAd = JNIEnv.GetMethodID (class_ref, "onVideoClickAd", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideoClickAd);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoClickAd);
 		}
 
 		static Delegate cb_onVideoError;
@@ -106,7 +106,7 @@ namespace Com.Baidu.Mobads {
 		{
 			if (id_onVideoError == IntPtr.Zero)
 				id_onVideoError = JNIEnv.GetMethodID (class_ref, "onVideoError", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideoError);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoError);
 		}
 
 		static Delegate cb_onVideoFinish;
@@ -127,7 +127,7 @@ namespace Com.Baidu.Mobads {
 		{
 			if (id_onVideoFinish == IntPtr.Zero)
 				id_onVideoFinish = JNIEnv.GetMethodID (class_ref, "onVideoFinish", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideoFinish);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoFinish);
 		}
 
 		static Delegate cb_onVideoPrepared;
@@ -148,7 +148,7 @@ namespace Com.Baidu.Mobads {
 		{
 			if (id_onVideoPrepared == IntPtr.Zero)
 				id_onVideoPrepared = JNIEnv.GetMethodID (class_ref, "onVideoPrepared", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideoPrepared);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoPrepared);
 		}
 
 		static Delegate cb_onVideoStart;
@@ -169,7 +169,7 @@ namespace Com.Baidu.Mobads {
 		{
 			if (id_onVideoStart == IntPtr.Zero)
 				id_onVideoStart = JNIEnv.GetMethodID (class_ref, "onVideoStart", "()V");
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_onVideoStart);
+			JNIEnv.CallVoidMethod (Handle, id_onVideoStart);
 		}
 	}
 }

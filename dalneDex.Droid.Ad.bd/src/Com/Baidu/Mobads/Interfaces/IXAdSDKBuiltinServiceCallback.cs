@@ -99,7 +99,7 @@ namespace Com.Baidu.Mobads.Interfaces
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (native_p0);
 			__args [1] = new JValue (native_p1);
-			JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_run_Ljava_lang_String_Ljava_util_HashMap_, __args);
+			JNIEnv.CallVoidMethod  (Handle, id_run_Ljava_lang_String_Ljava_util_HashMap_, __args);
 			// Both argument local refs are freed only after the call returns; freeing them earlier
 			// would hand Java dangling references.
 			JNIEnv.DeleteLocalRef (native_p0);
